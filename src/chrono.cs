@@ -48,8 +48,8 @@ public class chrono : MonoBehaviour {
 		}
 
 
-		// Any held key starts the timer; it is never reset to false except by the trigger.
-		if(Input.anyKey)
+		// Any held key starts the timer, until the finish trigger stops it for good.
+		if(Input.anyKey && decompte == false)
 		{
 			lancementTimer = true;
 		}

@@ -36,7 +36,7 @@ public class JeuTests {
 	[Fact]
 	public void ChronoCompteDepuisLaPremiereToucheJusquALArrivee () {
 		Program.Charger ("Niveau1");
-		Jouer ("attends 1", "touche", "attends 1", "entre Arrivee", "attends 1.8");
+		Jouer ("attends 1", "touche", "attends 1", "entre Arrivee", "touche", "entre Arrivee", "attends 1.6");
 		Assert.Equal (1.1, PlayerPrefs.GetFloat ("chrono"), 3);
 		Assert.Equal ("Niveau1", Program.scene);
 		Jouer ("attends 0.2");
